@@ -1,0 +1,5 @@
+namespace Shared.Requests.Exhibition.Booth;
+public class BuyExtraExhibitorRequest
+{
+    public int ExtraCount { get; set; }
+}

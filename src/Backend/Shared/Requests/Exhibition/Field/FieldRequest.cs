@@ -1,0 +1,17 @@
+using Shared.Resources;
+using System.ComponentModel.DataAnnotations;
+
+namespace Shared.Requests.Exhibition.Field;
+
+public class FieldRequest
+{
+    public int Id { get; set; }
+
+    [Display(Name = "Title_Fa", ResourceType = typeof(DisplayNameResource))]
+    [Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
+    public string Title_Fa { get; set; }
+
+    [Display(Name = "Title_En", ResourceType = typeof(DisplayNameResource))]
+    [Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
+    public string Title_En { get; set; }
+}

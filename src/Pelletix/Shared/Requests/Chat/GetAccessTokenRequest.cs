@@ -1,0 +1,7 @@
+namespace Shared.Requests.Chat
+{
+    public class GetAccessTokenRequest
+    {
+        public int ChatId { get; set; }
+    }
+}

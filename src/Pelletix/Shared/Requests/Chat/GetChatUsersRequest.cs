@@ -1,0 +1,7 @@
+namespace Shared.Requests.Chat
+{
+    public class GetChatUsersRequest
+    {
+        public string AccessToken { get; set; }
+    }
+}

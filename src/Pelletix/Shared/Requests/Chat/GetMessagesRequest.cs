@@ -1,0 +1,7 @@
+namespace Shared.Requests.Chat
+{
+    public class GetMessagesRequest
+    {
+        public string AccessToken { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shared.Requests.Chat
+{
+    public class OnDisconnectedRequest
+    {
+        public string ConnectionId { get; set; }
+    }
+}

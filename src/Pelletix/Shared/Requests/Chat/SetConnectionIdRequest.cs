@@ -1,0 +1,8 @@
+namespace Shared.Requests.Chat
+{
+    public class SetConnectionIdRequest
+    {
+        public string AccessToken { get; set; }
+        public string ConnectionId { get; set; }
+    }
+}

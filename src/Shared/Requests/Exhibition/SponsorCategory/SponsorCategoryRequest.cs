@@ -1,0 +1,18 @@
+using Shared.Resources;
+using System.ComponentModel.DataAnnotations;
+
+namespace Shared.Requests.Exhibition.SponsorCategory
+{
+    public class SponsorCategoryRequest
+    {
+        public int Id { get; set; }
+
+        [Display(Name = "Name_Fa", ResourceType = typeof(DisplayNameResource)),
+         Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
+        public string Name_Fa { get; set; }
+
+        [Display(Name = "Name_En", ResourceType = typeof(DisplayNameResource)),
+         Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
+        public string Name_En { get; set; }
+    }
+}

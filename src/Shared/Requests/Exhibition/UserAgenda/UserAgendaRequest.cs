@@ -1,0 +1,7 @@
+namespace Shared.Requests.Exhibition.UserAgenda
+{
+    public class UserAgendaRequest
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shared.Requests.Exhibition.UserBoothFavorite
+{
+    public class UserBoothFavoriteRequest
+    {
+        public int Id { get; set; }
+    }
+}

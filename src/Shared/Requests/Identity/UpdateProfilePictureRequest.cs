@@ -1,0 +1,7 @@
+namespace Shared.Requests.Identity
+{
+    public class UpdateProfilePictureRequest
+    {
+        public string Picture { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Shared.Responses.Exhibition.Booth;
+
+public class BoothRegisterStateResponse
+{
+    public int State { get; set; }
+    public int BoothType { get; set; }
+}

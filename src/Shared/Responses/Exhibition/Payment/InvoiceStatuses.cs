@@ -1,0 +1,9 @@
+namespace Shared.Responses.Exhibition.Payment
+{
+    public enum InvoiceStatuses
+    {
+        UnPaid,
+        Deleted,
+        Paid
+    }
+}

@@ -1,0 +1,6 @@
+using Shared.Responses.Exhibition.Booth;
+
+namespace Shared.Responses.Exhibition.UserBoothFavorite {
+    public class UserBoothFavoriteResponse: BoothResponse {
+    }
+}

@@ -1,0 +1,5 @@
+namespace Shared.Responses.Identity {
+    public class GetAllRolesResponse {
+        public IEnumerable<RoleResponse> Roles { get; set; }
+    }
+}

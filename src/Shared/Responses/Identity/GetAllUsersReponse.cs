@@ -1,0 +1,5 @@
+namespace Shared.Responses.Identity {
+    public class GetAllUsersReponse {
+        public IEnumerable<UserResponse> Users { get; set; }
+    }
+}

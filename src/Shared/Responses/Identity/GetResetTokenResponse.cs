@@ -1,0 +1,5 @@
+namespace Shared.Responses.Identity {
+    public class GetResetTokenResponse {
+        public string Token { get; set; }
+    }
+}

@@ -1,0 +1,5 @@
+namespace Shared.Responses.Upload {
+    public class UploadResponse {
+        public string Path { get; set; }
+    }
+}

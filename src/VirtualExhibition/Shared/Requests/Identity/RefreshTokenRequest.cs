@@ -1,0 +1,7 @@
+namespace Shared.Requests.Identity
+{
+    public class RefreshTokenRequest
+    {
+        public string Refresh { get; set; }
+    }
+}
