@@ -85,11 +85,15 @@ public class DisplayNameResource {
 
     public static string BootcampRegistrations => ResourceManager.GetString("BootcampRegistrations", resourceCulture);
 
+    public static string BoothId => ResourceManager.GetString("BoothId", resourceCulture);
+
     public static string Booths => ResourceManager.GetString("Booths", resourceCulture);
 
     public static string BoothTitle => ResourceManager.GetString("BoothTitle", resourceCulture);
 
     public static string BoothType => ResourceManager.GetString("BoothType", resourceCulture);
+
+    public static string Break => ResourceManager.GetString("Break", resourceCulture);
 
     public static string BusinessDescription_En => ResourceManager.GetString("BusinessDescription_En", resourceCulture);
 
@@ -128,6 +132,8 @@ public class DisplayNameResource {
     public static string CategoryId => ResourceManager.GetString("CategoryId", resourceCulture);
 
     public static string CEOFullName => ResourceManager.GetString("CEOFullName", resourceCulture);
+
+    public static string Code => ResourceManager.GetString("Code", resourceCulture);
 
     public static string Company => ResourceManager.GetString("Company", resourceCulture);
 
@@ -401,6 +407,8 @@ public class DisplayNameResource {
 
     public static string Pdf_Fa => ResourceManager.GetString("Pdf_Fa", resourceCulture);
 
+    public static string PermissionList => ResourceManager.GetString("PermissionList", resourceCulture);
+
     public static string Phone => ResourceManager.GetString("Phone", resourceCulture);
 
     public static string PhoneNumber => ResourceManager.GetString("PhoneNumber", resourceCulture);
@@ -472,6 +480,8 @@ public class DisplayNameResource {
     public static string Start => ResourceManager.GetString("Start", resourceCulture);
 
     public static string StartDate => ResourceManager.GetString("StartDate", resourceCulture);
+
+    public static string SubPrograms => ResourceManager.GetString("SubPrograms", resourceCulture);
 
     public static string Technological_need => ResourceManager.GetString("Technological need", resourceCulture);
 

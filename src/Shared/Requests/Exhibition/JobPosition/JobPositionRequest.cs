@@ -7,7 +7,7 @@ public class JobPositionRequest
 {
     public int Id { get; set; }
     
-    [Display(Name = "TitleFa", ResourceType = typeof(DisplayNameResource))]
+    [Display(Name = "Title_Fa", ResourceType = typeof(DisplayNameResource))]
     [Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
     public string Title_Fa { get; set; }
     
@@ -15,7 +15,7 @@ public class JobPositionRequest
     [Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
     public string Title_En { get; set; }
     
-    [Display(Name = "Title_En", ResourceType = typeof(DisplayNameResource))]
+    [Display(Name = "Description_Fa", ResourceType = typeof(DisplayNameResource))]
     [Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
     public string Description_Fa { get; set; }
     

@@ -16,7 +16,7 @@ public class MeetingRequest
     [Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
     public DateTime? StartDate { get; set; }
     
-    [Display(Name = "StartDate", ResourceType = typeof(DisplayNameResource))]
+    [Display(Name = "Duration", ResourceType = typeof(DisplayNameResource))]
     [NumberValidation(ErrorMessageResourceName = "NumberValidationError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
     public int Duration { get; set; }
     

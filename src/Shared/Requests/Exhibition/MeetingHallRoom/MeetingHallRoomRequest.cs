@@ -12,7 +12,7 @@ public class MeetingHallRoomRequest
     [Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
     public string Name_Fa { get; set; }
     
-    [Display(Name = "Name_Fa", ResourceType = typeof(BoothResource))]
+    [Display(Name = "Name_En", ResourceType = typeof(BoothResource))]
     [Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
     public string Name_En { get; set; }
 }

@@ -16,17 +16,17 @@ public class MeetingTimeRequest
     [Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
     public DateTime? End { get; set; }
     
-    [Display(Name = "Price_Fa", ResourceType = typeof(BoothResource))]
+    [Display(Name = "Price_Fa", ResourceType = typeof(DisplayNameResource))]
     [Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
     public int Price_Fa { get; set; }
     
-    [Display(Name = "Price_Fa", ResourceType = typeof(BoothResource))]
+    [Display(Name = "Price_En", ResourceType = typeof(DisplayNameResource))]
     [Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
     public int Price_En { get; set; }
 
-    [Display(Name = "Duration", ResourceType = typeof(BoothResource))]
+    [Display(Name = "Duration", ResourceType = typeof(DisplayNameResource))]
     public int? DurationMinutes { get; set; }
-    [Display(Name = "Break", ResourceType = typeof(BoothResource))]
+    [Display(Name = "Break", ResourceType = typeof(DisplayNameResource))]
     public int? BreakMinutes { get; set; }
     public string Duration { get; set; }
     public string Break { get; set; }

@@ -49,7 +49,7 @@ namespace Shared.Requests.Exhibition.Snack
         [NumberValidation(ErrorMessageResourceName = "NumberValidationError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
         public int TotalCapacity { get; set; }
 
-        [Display(Name = "TotalCapacity", ResourceType = typeof(DisplayNameResource))]
+        [Display(Name = "Image", ResourceType = typeof(DisplayNameResource))]
         [Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
         public string Image { get; set; }
     }
