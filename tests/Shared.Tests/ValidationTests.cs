@@ -1,5 +1,8 @@
 using Shared.Requests.Exhibition.Booth;
 using Shared.Requests.Exhibition.Form;
+using Shared.Requests.Exhibition.JobPosition;
+using Shared.Requests.Exhibition.Mentor;
+using Shared.Requests.Exhibition.Sponsor;
 using Shared.Requests.Exhibition.Snack;
 using Shared.Requests.Identity;
 using Shared.Resources;
@@ -64,6 +67,22 @@ public class ValidationTests
         AssertSingleError(b => b.BoothFieldId = null, Error("BoothFieldId", ErrorMessageResource.RequiredError, BoothResource.BoothFieldId));
         AssertSingleError(b => b.Law = false, Error("Law", ErrorMessageResource.LawError, "Law"));
         AssertSingleError(b => b.Name_Fa = " ", Error("Name_Fa", ErrorMessageResource.RequiredError, BoothResource.Name_Fa));
+    }
+
+    [Fact]
+    public void A_type_booth_field_or_category_left_unchosen_is_reported_as_required()
+    {
+        var jobPosition = new JobPositionRequest { Title_Fa = "برنامه‌نویس", Title_En = "Developer", Description_Fa = "شرح", Description_En = "About" };
+        Assert.Equal(new[]
+        {
+            Error("TypeId", ErrorMessageResource.RequiredError, DisplayNameResource.TypeId),
+            Error("BoothId", ErrorMessageResource.RequiredError, DisplayNameResource.BoothId),
+        }, Validate.Errors(jobPosition));
+
+        AssertSingleError(b => b.TypeId = default, Error("TypeId", ErrorMessageResource.RequiredError, BoothResource.TypeId));
+        Assert.Contains(Error("TypeId", ErrorMessageResource.RequiredError, BoothResource.TypeId), Validate.Errors(new EditBoothRequest()));
+        Assert.Contains(Error("MentorFieldId", ErrorMessageResource.RequiredError, DisplayNameResource.MentorFieldId), Validate.Errors(new MentorRequest()));
+        Assert.Contains(Error("CategoryId", ErrorMessageResource.RequiredError, DisplayNameResource.CategoryId), Validate.Errors(new SponsorRequest()));
     }
 
     [Fact]

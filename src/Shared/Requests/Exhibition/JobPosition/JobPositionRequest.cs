@@ -25,9 +25,9 @@ public class JobPositionRequest
     
     [Display(Name = "TypeId", ResourceType = typeof(DisplayNameResource))]
     [Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
-    public int TypeId { get; set; }
+    public int? TypeId { get; set; }
     
     [Display(Name = "BoothId", ResourceType = typeof(DisplayNameResource))]
     [Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
-    public int BoothId { get; set; }
+    public int? BoothId { get; set; }
 }

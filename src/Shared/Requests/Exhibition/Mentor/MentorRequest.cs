@@ -52,5 +52,5 @@ public class MentorRequest
     
     [Display(Name = "MentorFieldId", ResourceType = typeof(DisplayNameResource))]
     [Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
-    public int MentorFieldId { get; set; }
+    public int? MentorFieldId { get; set; }
 }

@@ -33,6 +33,6 @@ namespace Shared.Requests.Exhibition.Sponsor
 
         [Display(Name = "CategoryId", ResourceType = typeof(DisplayNameResource)),
  Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
-        public int CategoryId { get; set; }
+        public int? CategoryId { get; set; }
     }
 }

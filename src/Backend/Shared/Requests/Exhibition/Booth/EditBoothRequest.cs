@@ -58,7 +58,7 @@ public class EditBoothRequest
 
     [Display(Name = "TypeId", ResourceType = typeof(BoothResource))]
     [Required(ErrorMessageResourceName = "RequiredError", ErrorMessageResourceType = typeof(ErrorMessageResource))]
-    public int TypeId { get; set; }
+    public int? TypeId { get; set; }
     public int RentOptionId { get; set; }
     public int? Variant_Meter { get; set; }
     public bool? Variant_RequirePavilionBuild { get; set; }

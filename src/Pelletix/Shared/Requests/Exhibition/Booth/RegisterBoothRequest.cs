@@ -101,7 +101,7 @@ namespace Shared.Requests.Exhibition.Booth
         [Display(Name = "TypeId", ResourceType = typeof(BoothResource))]
         [Required(ErrorMessageResourceName = "RequiredError",
             ErrorMessageResourceType = typeof(ErrorMessageResource))]
-        public int TypeId { get; set; }
+        public int? TypeId { get; set; }
 
         public int RentOptionId { get; set; }
 
