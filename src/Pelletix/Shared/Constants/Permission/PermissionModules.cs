@@ -6,9 +6,9 @@ namespace Shared.Constants.Permission
     {
         public static List<string> GetAllPermissions()
         {
-            var temp = typeof(Permissions).GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.FlattenHierarchy);
+            var fields = typeof(Permissions).GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.FlattenHierarchy);
             var result = new List<string>();
-            foreach (var item in temp)
+            foreach (var item in fields)
             {
                 result.Add(item.GetValue(null).ToString());
             }
